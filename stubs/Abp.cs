@@ -20,13 +20,14 @@ namespace Volo.Abp.Http.Client
     public static class AbpExtensions
     {
         public static void AddHttpClientProxies(this IServiceCollection services, Assembly assembly, string name) { }
-        public static void AddEmbedded<T>(this List<Assembly> fileSets) => fileSets.Add(typeof(T).Assembly);
     }
 }
 
 namespace Volo.Abp.VirtualFileSystem
 {
-    public class AbpVirtualFileSystemOptions { public List<Assembly> FileSets = []; }
+    public class VirtualFileSetList : List<Assembly> { public void AddEmbedded<T>() => Add(typeof(T).Assembly); }
+
+    public class AbpVirtualFileSystemOptions { public VirtualFileSetList FileSets = []; }
 }
 
 namespace IxvoLio.Abp.LowCode
